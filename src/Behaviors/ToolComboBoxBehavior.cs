@@ -47,9 +47,12 @@ namespace MCCoreBase.UI.Behaviors
 			ComboBox element = sender as ComboBox;
 			if (element != null)
             {
-                // Shows the placeholder tooltip at once, before any selection change has been
-                // raised.
-                element.ToolTip = GetNoSelectionTooltip(element);
+                // Shows the tooltip for the current selection at once, before any selection change
+                // has been raised: the item's tooltip if one is selected, else the placeholder.
+                if (e.NewValue != null && element.SelectedItem != null)
+                    ComboBoxSelectionChanged(element, null);
+                else
+                    element.ToolTip = GetNoSelectionTooltip(element);
 
                 // The handler is attached only on a null-to-value change and detached only on
                 // value-to-null, so replacing one tooltip with another keeps a single
